@@ -1,7 +1,7 @@
 /// <summary>
 /// Members have no explicit values, so each takes its position from 0: maintenance_flag is 0 and
-/// update_flag is 1. Inserting or reordering members shifts every later number. The intro calls
-/// these named parameters, so renaming a member also changes the name it stands for.
+/// update_flag is 1. Inserting or reordering members shifts every later number. Each name is
+/// the parameter's name, so renaming a member also changes the parameter it stands for.
 /// </summary>
 public enum VLCgiParams
 {
